@@ -1,0 +1,268 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace App.Controls
+{
+    public partial class ImageToggleButton : Control
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ImageToggleButton()
+        {
+            state = 1;
+            stateCount = 5;
+            pictureBox = null;
+            isPressed = false;
+            changed = null;
+            pressed = null;
+        }
+
+        public int State
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                int result;
+                if (pictureBox == null) { result = 34; }
+                else { result = pictureBox.Left + 12; }
+                return result;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                if (pictureBox != null)
+                {
+                    pictureBox.Left = value - 12;
+                }
+            }
+        }
+
+        public int Index
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                int result;
+                if (pictureBox == null)
+                {
+                    result = 0;
+                }
+
+                else
+                {
+                    result = pictureBox.Width;
+                }
+
+                return result;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                state = 3;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ResetImages()
+        {
+            if (pressed != null)
+            {
+                pressed();
+            }
+        }
+
+        public event ChangeHandler Changed
+        {
+            [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+            add
+            {
+                ChangeHandler handler = changed;
+                for (;;)
+                {
+                    ChangeHandler original = handler;
+                    ChangeHandler combined = (ChangeHandler)Delegate.Combine(original, value);
+                    handler = Interlocked.CompareExchange<ChangeHandler>(ref changed, combined, original);
+                    if ((object)handler == (object)original)
+                    {
+                        break;
+                    }
+                }
+            }
+            [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+            remove
+            {
+                ChangeHandler handler = changed;
+                for (;;)
+                {
+                    ChangeHandler original = handler;
+                    ChangeHandler reduced = (ChangeHandler)Delegate.Remove(original, value);
+                    handler = Interlocked.CompareExchange<ChangeHandler>(ref changed, reduced, original);
+                    if ((object)handler == (object)original)
+                    {
+                        break;
+                    }
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Toggle()
+        {
+            if (pictureBox == null)
+            {
+                InitPictureBox();
+                pictureBox.Cursor = Cursors.Hand;
+                pictureBox.MouseClick += OnPictureClick;
+                pictureBox.MouseMove += OnPictureMouseMove;
+                pictureBox.MouseLeave += (sender, e) => OnPictureMouseLeave(sender, null);
+                Controls.Add(pictureBox);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnPictureClick(object sender, MouseEventArgs e)
+        {
+            bool flag;
+            if (e != null)
+            {
+                flag = e.Button == MouseButtons.Left;
+            }
+            else
+            {
+                flag = false;
+            }
+            if (flag) { ResetImages(); }
+            else
+            {
+                bool flag2;
+                if (e != null)
+                {
+                    flag2 = e.Button == MouseButtons.Right;
+                }
+                else
+                {
+                    flag2 = false;
+                }
+                if (flag2) { HandleRightClick(); }
+            }
+        }
+
+        public event MouseHandler Pressed
+        {
+            [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+            add
+            {
+                MouseHandler handler = pressed;
+                for (;;)
+                {
+                    MouseHandler original = handler;
+                    MouseHandler combined = (MouseHandler)Delegate.Combine(original, value);
+                    handler = Interlocked.CompareExchange<MouseHandler>(ref pressed, combined, original);
+                    if ((object)handler == (object)original)
+                    {
+                        break;
+                    }
+                }
+            }
+            [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+            remove
+            {
+                MouseHandler handler = pressed;
+                for (;;)
+                {
+                    MouseHandler original = handler;
+                    MouseHandler reduced = (MouseHandler)Delegate.Remove(original, value);
+                    handler = Interlocked.CompareExchange<MouseHandler>(ref pressed, reduced, original);
+                    if ((object)handler == (object)original)
+                    {
+                        break;
+                    }
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnPictureMouseMove(object sender, MouseEventArgs e)
+        {
+            Cursor.Current = null;
+            Cursor.Current = Cursors.Hand;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnPictureMouseLeave(object sender, MouseEventArgs e)
+        {
+            Cursor.Current = null;
+            Cursor.Current = Cursors.Default;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+
+                if (pictureBox != null)
+                {
+                    pictureBox.Dispose();
+                }
+            }
+
+            base.Dispose(disposing);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitPictureBox()
+        {
+            pictureBox = new PictureBox();
+            pictureBox.BackColor = Color.Transparent;
+            pictureBox.Left = 18;
+            pictureBox.TabStop = false;
+            pictureBox.SizeMode = PictureBoxSizeMode.AutoSize;
+            pictureBox.Image = defaultImage;
+            pictureBox.Cursor = Cursors.Hand;
+        }
+
+        private int state;
+
+        private int stateCount;
+
+        private Bitmap defaultImage;
+
+        private Bitmap image1;
+
+        private Bitmap image2;
+
+        private Bitmap image3;
+
+        private Bitmap image4;
+
+        private Bitmap image5;
+
+        private Bitmap image6;
+
+        private Bitmap image7;
+
+        private PictureBox pictureBox;
+
+        private bool isPressed;
+
+        private ChangeHandler changed;
+
+        private MouseHandler pressed;
+
+        private IContainer components;
+    }
+}
