@@ -7,6 +7,10 @@ using System.Windows.Forms;
 
 namespace App.Controls
 {
+    public delegate void ChangeHandler();
+
+    public delegate void MouseHandler();
+
     public partial class ImageToggleButton : Control
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -77,6 +81,15 @@ namespace App.Controls
             if (pressed != null)
             {
                 pressed();
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void HandleRightClick()
+        {
+            if (changed != null)
+            {
+                changed();
             }
         }
 

@@ -1,9 +1,16 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace ImageGallery
 {
+    public delegate void SelectionChangedHandler(object sender, EventArgs e);
+
+    public delegate void ImageClickedHandler(object sender, EventArgs e);
+
+    public delegate void ImageEventHandler(object sender, EventArgs e);
+
     public partial class ThumbnailViewer : Control
     {
         public const int ThumbnailWidth = 60;

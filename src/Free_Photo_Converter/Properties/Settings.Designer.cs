@@ -13,5 +13,16 @@ namespace Free_Photo_Converter.Properties
         }
 
         private static Settings defaultInstance = ((Settings)Synchronized(new Settings()));
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Frames")]
+        public string FramesFolder
+        {
+            get
+            {
+                return ((string)(this["FramesFolder"]));
+            }
+        }
     }
 }
