@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
+using App.Images;
 
 namespace App.Controls
 {
@@ -22,6 +23,7 @@ namespace App.Controls
             isPressed = false;
             changed = null;
             pressed = null;
+            defaultImage = ImageResources.LoadBitmap22();
         }
 
         public int State

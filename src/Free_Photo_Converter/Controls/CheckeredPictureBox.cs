@@ -8,6 +8,11 @@ namespace FreePhotoConverter.Preview
     {
         public ImagePreviewPanel()
         {
+            this.InitializeComponent();
+            base.Paint += this.OnPanelPaint;
+            base.Resize += this.OnPanelResize;
+            base.MouseMove += this.OnPanelMouseMove;
+            base.MouseLeave += (sender, e) => this.OnPanelMouseLeave(sender, null);
         }
 
         public void SetPageIndex(int value)
