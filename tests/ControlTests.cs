@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -15,11 +14,6 @@ namespace Tests
 {
     public class SpriteAnimatorTests
     {
-        private static int Shown(PictureBox picture)
-        {
-            return ((Bitmap)picture.Image).GetPixel(0, 0).ToArgb();
-        }
-
         [Fact]
         public void FramesShowInTurnOneATickAndWrapAround()
         {
@@ -29,12 +23,12 @@ namespace Tests
                 SpriteAnimator animator = new SpriteAnimator(timer, Frames.Folder(Color.Red, Color.Blue), picture);
                 Assert.Equal(3000, timer.Interval);
                 animator.OnTimerTick(timer, EventArgs.Empty);
-                int first = Shown(picture);
+                int first = Frames.Shown(picture);
                 animator.OnTimerTick(timer, EventArgs.Empty);
-                int second = Shown(picture);
+                int second = Frames.Shown(picture);
                 animator.OnTimerTick(timer, EventArgs.Empty);
                 Assert.NotEqual(first, second);
-                Assert.Equal(first, Shown(picture));
+                Assert.Equal(first, Frames.Shown(picture));
             }
         }
 

@@ -68,6 +68,11 @@ namespace Tests
                 System.Threading.Thread.Sleep(50);
             }
             Assert.NotSame(before, picture.Image);
+            return Shown(picture);
+        }
+
+        public static int Shown(PictureBox picture)
+        {
             return ((Bitmap)picture.Image).GetPixel(0, 0).ToArgb();
         }
     }
