@@ -15,25 +15,41 @@ namespace Tests
     public class SpriteAnimatorTests
     {
         [Fact]
-        public void FramesShowInTurnOneATickAndWrapAround()
+        public void FramesShowInNameOrderOneATickAndWrapAround()
         {
             using (Timer timer = new Timer())
             using (PictureBox picture = new PictureBox())
             {
-                SpriteAnimator animator = new SpriteAnimator(timer, Frames.Folder(Color.Red, Color.Blue), picture);
+                SpriteAnimator animator = new SpriteAnimator(timer, Frames.Folder(Color.Red, Color.Blue, Color.Green), picture);
                 Assert.Equal(3000, timer.Interval);
-                animator.OnTimerTick(timer, EventArgs.Empty);
-                int first = Frames.Shown(picture);
-                animator.OnTimerTick(timer, EventArgs.Empty);
-                int second = Frames.Shown(picture);
-                animator.OnTimerTick(timer, EventArgs.Empty);
-                Assert.NotEqual(first, second);
-                Assert.Equal(first, Frames.Shown(picture));
+                foreach (Color color in new[] { Color.Red, Color.Blue, Color.Green, Color.Red })
+                {
+                    animator.OnTimerTick(timer, EventArgs.Empty);
+                    Assert.Equal(color.ToArgb(), Frames.Shown(picture));
+                }
             }
         }
 
         [Fact]
-        public void PauseTogglesStopPausesAndAClickPlaysAgain()
+        public void LoadingAnotherFolderShowsItsFramesFromTheFirstOneATick()
+        {
+            using (Timer timer = new Timer())
+            using (PictureBox picture = new PictureBox())
+            {
+                SpriteAnimator animator = new SpriteAnimator(timer, Frames.Folder(Color.Red, Color.Blue, Color.Green), picture);
+                animator.OnTimerTick(timer, EventArgs.Empty);
+                animator.OnTimerTick(timer, EventArgs.Empty);
+                animator.LoadSequence(Frames.Folder(Color.Yellow, Color.Black));
+                MethodInfo onTick = typeof(Timer).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic);
+                onTick.Invoke(timer, new object[] { EventArgs.Empty });
+                Assert.Equal(Color.Yellow.ToArgb(), Frames.Shown(picture));
+                onTick.Invoke(timer, new object[] { EventArgs.Empty });
+                Assert.Equal(Color.Black.ToArgb(), Frames.Shown(picture));
+            }
+        }
+
+        [Fact]
+        public void PauseTogglesStopPausesAClickPlaysAgainAndStopHaltsTheTimer()
         {
             using (Timer timer = new Timer())
             using (PictureBox picture = new PictureBox())
@@ -54,6 +70,8 @@ namespace Tests
                 animator.OnPictureMouseDown(picture, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
                 animator.OnTimerTick(timer, EventArgs.Empty);
                 Assert.NotSame(held, picture.Image);
+                animator.Stop();
+                Assert.False(timer.Enabled);
             }
         }
 
@@ -73,20 +91,22 @@ namespace Tests
     public class ImagePreviewPanelTests
     {
         [Fact]
-        public void AnImageGivenWithSetImageIsPainted()
+        public void AnImageGivenWithSetImageIsPaintedScaledToThePanel()
         {
             using (ImagePreviewPanel panel = new ImagePreviewPanel())
-            using (Bitmap image = new Bitmap(20, 20))
+            using (Bitmap image = new Bitmap(40, 40))
             using (Bitmap drawn = new Bitmap(20, 20))
             {
                 using (Graphics graphics = Graphics.FromImage(image))
                 {
                     graphics.Clear(Color.Red);
+                    graphics.FillRectangle(Brushes.Blue, 20, 0, 20, 40);
                 }
                 panel.Size = new Size(20, 20);
                 panel.SetImage(image);
                 panel.DrawToBitmap(drawn, new Rectangle(0, 0, 20, 20));
-                Assert.Equal(Color.Red.ToArgb(), drawn.GetPixel(10, 10).ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), drawn.GetPixel(5, 10).ToArgb());
+                Assert.Equal(Color.Blue.ToArgb(), drawn.GetPixel(15, 10).ToArgb());
             }
         }
     }

@@ -62,11 +62,13 @@ namespace App.Animation
 			{
 				frames[i] = new FrameInfo
 				{
-					Name = Directory.EnumerateFiles(path).ElementAt(i),
-					Image = (Bitmap)Image.FromFile(Directory.EnumerateFiles(path).ElementAt(i), true)
+					Name = Directory.EnumerateFiles(path).OrderBy(file => file).ElementAt(i),
+					Image = (Bitmap)Image.FromFile(Directory.EnumerateFiles(path).OrderBy(file => file).ElementAt(i), true)
 				};
 				i++;
 			}
+			frameIndex = 0;
+			timer.Tick -= OnTimerTick;
 			timer.Tick += OnTimerTick;
 			timer.Interval = 3000;
 			timer.Enabled = true;
@@ -132,7 +134,7 @@ namespace App.Animation
 		public void Stop()
 		{
 			timer.Interval = 2000;
-			timer.Enabled = true;
+			timer.Enabled = false;
 		}
 	}
 }

@@ -102,7 +102,7 @@ namespace FreePhotoConverter.Preview
                     flag = (this.GetImage() != null);
                     if (flag)
                     {
-                        e.Graphics.DrawImage(this.GetImage(), new Rectangle(0, 0, this.Width, this.Height), new Rectangle(0, 0, this.Width, this.Height), GraphicsUnit.Pixel);
+                        e.Graphics.DrawImage(this.GetImage(), new Rectangle(0, 0, this.Width, this.Height), new Rectangle(0, 0, this.GetImage().Width, this.GetImage().Height), GraphicsUnit.Pixel);
                     }
                 }
             }
