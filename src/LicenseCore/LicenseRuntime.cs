@@ -783,40 +783,40 @@ namespace SystemChecks
 
 namespace Storage
 {
-    using o;
+    using System.Reflection;
 
     internal enum StorageKind
     {
-        [ObfuscationExclusion(StripAfterObfuscation = false, Exclude = true)]
+        [Obfuscation(StripAfterObfuscation = false, Exclude = true)]
         Inbuilt = 0,
-        [ObfuscationExclusion(StripAfterObfuscation = false, Exclude = true)]
+        [Obfuscation(StripAfterObfuscation = false, Exclude = true)]
         ExternalAssembly = 1,
-        [ObfuscationExclusion(StripAfterObfuscation = false, Exclude = true)]
+        [Obfuscation(StripAfterObfuscation = false, Exclude = true)]
         HDD = 2
     }
 }
 
 namespace Licensing2
 {
-    using o;
+    using System.Reflection;
 
     internal enum LicenseStatus
     {
-        [ObfuscationExclusion(StripAfterObfuscation = false, Exclude = true)]
+        [Obfuscation(StripAfterObfuscation = false, Exclude = true)]
         NotChecked = 0,
-        [ObfuscationExclusion(StripAfterObfuscation = false, Exclude = true)]
+        [Obfuscation(StripAfterObfuscation = false, Exclude = true)]
         Licensed = 1,
-        [ObfuscationExclusion(StripAfterObfuscation = false, Exclude = true)]
+        [Obfuscation(StripAfterObfuscation = false, Exclude = true)]
         EvaluationMode = 2,
-        [ObfuscationExclusion(StripAfterObfuscation = false, Exclude = true)]
+        [Obfuscation(StripAfterObfuscation = false, Exclude = true)]
         EvaluationExpired = 3,
-        [ObfuscationExclusion(StripAfterObfuscation = false, Exclude = true)]
+        [Obfuscation(StripAfterObfuscation = false, Exclude = true)]
         LicenseFileNotFound = 4,
-        [ObfuscationExclusion(StripAfterObfuscation = false, Exclude = true)]
+        [Obfuscation(StripAfterObfuscation = false, Exclude = true)]
         HardwareNotMatched = 5,
-        [ObfuscationExclusion(StripAfterObfuscation = false, Exclude = true)]
+        [Obfuscation(StripAfterObfuscation = false, Exclude = true)]
         InvalidSignature = 6,
-        [ObfuscationExclusion(StripAfterObfuscation = false, Exclude = true)]
+        [Obfuscation(StripAfterObfuscation = false, Exclude = true)]
         ServerValidationFailed = 7
     }
 }
