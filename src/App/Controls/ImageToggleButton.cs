@@ -31,10 +31,7 @@ namespace App.Controls
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                int result;
-                if (pictureBox == null) { result = 34; }
-                else { result = pictureBox.Left + 12; }
-                return result;
+                return pictureBox == null ? 34 : pictureBox.Left + 12;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -51,18 +48,7 @@ namespace App.Controls
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                int result;
-                if (pictureBox == null)
-                {
-                    result = 0;
-                }
-
-                else
-                {
-                    result = pictureBox.Width;
-                }
-
-                return result;
+                return pictureBox == null ? 0 : pictureBox.Width;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -146,28 +132,13 @@ namespace App.Controls
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnPictureClick(object sender, MouseEventArgs e)
         {
-            bool flag;
-            if (e != null)
+            if (e != null && e.Button == MouseButtons.Left)
             {
-                flag = e.Button == MouseButtons.Left;
+                ResetImages();
             }
-            else
+            else if (e != null && e.Button == MouseButtons.Right)
             {
-                flag = false;
-            }
-            if (flag) { ResetImages(); }
-            else
-            {
-                bool flag2;
-                if (e != null)
-                {
-                    flag2 = e.Button == MouseButtons.Right;
-                }
-                else
-                {
-                    flag2 = false;
-                }
-                if (flag2) { HandleRightClick(); }
+                HandleRightClick();
             }
         }
 

@@ -34,7 +34,7 @@ namespace App.Controls2
 		{
 			components = new Container();
 			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(CaptionControl));
-			Font font = new Font("Microsoft JhengHei UI", (float)12.0, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+			Font font = new Font("Microsoft JhengHei UI", 12F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
 			base.SuspendLayout();
 			componentResourceManager.ApplyResources(this, "btnBlue");
 			base.Font = font;

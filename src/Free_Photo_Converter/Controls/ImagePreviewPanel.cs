@@ -69,22 +69,20 @@ namespace FreePhotoConverter.Preview
 
         private Bitmap ScaleToFit(Bitmap value)
         {
-            Bitmap result;
             try
             {
                 double ratio = Math.Min((double)this.Width / value.Width, (double)this.Height / value.Height);
                 Size scaledSize = new Size(Math.Max(1, (int)(value.Width * ratio)), Math.Max(1, (int)(value.Height * ratio)));
                 Bitmap bitmap = new Bitmap(scaledSize.Width, scaledSize.Height);
                 Graphics graphics = Graphics.FromImage(bitmap);
-                graphics.DrawImage((Image)value, new Rectangle(0, 0, scaledSize.Width, scaledSize.Height), new Rectangle(0, 0, value.Width, value.Height), GraphicsUnit.Pixel);
+                graphics.DrawImage(value, new Rectangle(0, 0, scaledSize.Width, scaledSize.Height), new Rectangle(0, 0, value.Width, value.Height), GraphicsUnit.Pixel);
                 graphics.Dispose();
-                result = bitmap;
+                return bitmap;
             }
             catch (Exception ex)
             {
                 throw ex;
             }
-            return result;
         }
 
         private void OnPanelResize(object sender, EventArgs e)
@@ -96,20 +94,14 @@ namespace FreePhotoConverter.Preview
         {
             try
             {
-                bool flag = this.GetIsModified();
-                if (flag)
+                if (this.GetIsModified() && this.GetImage() != null)
                 {
-                    flag = (this.GetImage() != null);
-                    if (flag)
-                    {
-                        e.Graphics.DrawImage(this.GetImage(), new Rectangle(0, 0, this.Width, this.Height), new Rectangle(0, 0, this.GetImage().Width, this.GetImage().Height), GraphicsUnit.Pixel);
-                    }
+                    e.Graphics.DrawImage(this.GetImage(), new Rectangle(0, 0, this.Width, this.Height), new Rectangle(0, 0, this.GetImage().Width, this.GetImage().Height), GraphicsUnit.Pixel);
                 }
             }
             catch (Exception ex)
             {
-                bool flag = !(ex is NullReferenceException);
-                if (flag)
+                if (!(ex is NullReferenceException))
                 {
                     MessageBox.Show("Load indicator image.", "Problem", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
@@ -118,8 +110,7 @@ namespace FreePhotoConverter.Preview
 
         private void OnPanelMouseMove(object sender, MouseEventArgs e)
         {
-            bool flag = this.GetShowBorder() && sender != null && sender != this.components && this.GetShowBorder();
-            if (flag)
+            if (this.GetShowBorder() && sender != null && sender != this.components)
             {
                 this.SetShowBorder(true);
             }
@@ -127,8 +118,7 @@ namespace FreePhotoConverter.Preview
 
         private void OnPanelMouseLeave(object sender, MouseEventArgs e)
         {
-            bool flag = this.GetShowBorder() && base.BackgroundImage != this.components;
-            if (flag)
+            if (this.GetShowBorder() && base.BackgroundImage != this.components)
             {
                 this.SetShowBorder(false);
             }
