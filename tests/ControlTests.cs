@@ -127,7 +127,7 @@ namespace Tests
                 button.Toggle();
                 PictureBox picture = button.Controls.OfType<PictureBox>().Single();
                 Assert.NotNull(picture.Image);
-                Assert.Equal(ImageResources.LoadBitmap22().Size, picture.Image.Size);
+                Assert.Equal(ImageResources.SwOff().Size, picture.Image.Size);
             }
         }
 

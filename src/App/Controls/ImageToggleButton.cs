@@ -23,7 +23,7 @@ namespace App.Controls
             isPressed = false;
             changed = null;
             pressed = null;
-            defaultImage = ImageResources.LoadBitmap22();
+            defaultImage = ImageResources.SwOff();
         }
 
         public int State

@@ -60,252 +60,161 @@ namespace App.Images
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap01()
+		internal static Bitmap Home()
 		{
 			return (Bitmap)ResourceManager.GetObject("home");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap02()
+		internal static Bitmap Home01()
 		{
 			return (Bitmap)ResourceManager.GetObject("home01");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static string LoadString01()
+		internal static string LastUpdate()
 		{
 			return ResourceManager.GetString("LastUpdate", Culture);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap03()
+		internal static Bitmap Link()
 		{
 			return (Bitmap)ResourceManager.GetObject("link");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap04()
+		internal static Bitmap Mail()
 		{
 			return (Bitmap)ResourceManager.GetObject("mail");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static string LoadString02()
+		internal static string NotSupport()
 		{
 			return ResourceManager.GetString("notSupport", Culture);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap05()
+		internal static Bitmap TxtBlack()
 		{
 			return (Bitmap)ResourceManager.GetObject("txtBlack");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap06()
+		internal static Bitmap TxtOrange()
 		{
 			return (Bitmap)ResourceManager.GetObject("txtOrange");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap07()
+		internal static Bitmap TxtRed()
 		{
 			return (Bitmap)ResourceManager.GetObject("txtRed");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap08()
+		internal static Bitmap TxtWhite()
 		{
 			return (Bitmap)ResourceManager.GetObject("txtWhite");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap09()
+		internal static Bitmap Wifi0()
 		{
 			return (Bitmap)ResourceManager.GetObject("wifi0");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap10()
+		internal static Bitmap Wifi()
 		{
 			return (Bitmap)ResourceManager.GetObject("wifi");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static string LoadString03()
+		internal static string Version()
 		{
 			return ResourceManager.GetString("Version");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Icon LoadIcon01()
+		internal static Icon AppIcon()
 		{
 			return (Icon)ResourceManager.GetObject("$this");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap11()
-		{
-			return (Bitmap)ResourceManager.GetObject("home");
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[SpecialName]
-		internal static Bitmap LoadBitmap12()
-		{
-			return (Bitmap)ResourceManager.GetObject("home01");
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[SpecialName]
-		internal static Bitmap LoadBitmap13()
-		{
-			return (Bitmap)ResourceManager.GetObject("link");
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[SpecialName]
-		internal static Bitmap LoadBitmap14()
-		{
-			return (Bitmap)ResourceManager.GetObject("mail");
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[SpecialName]
-		internal static Bitmap LoadBitmap15()
-		{
-			return (Bitmap)ResourceManager.GetObject("txtBlack");
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[SpecialName]
-		internal static Bitmap LoadBitmap16()
-		{
-			return (Bitmap)ResourceManager.GetObject("txtOrange");
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[SpecialName]
-		internal static Bitmap LoadBitmap17()
-		{
-			return (Bitmap)ResourceManager.GetObject("txtRed");
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[SpecialName]
-		internal static Bitmap LoadBitmap18()
-		{
-			return (Bitmap)ResourceManager.GetObject("txtWhite");
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[SpecialName]
-		internal static Bitmap LoadBitmap19()
-		{
-			return (Bitmap)ResourceManager.GetObject("wifi0");
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[SpecialName]
-		internal static Bitmap LoadBitmap20()
-		{
-			return (Bitmap)ResourceManager.GetObject("wifi");
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[SpecialName]
-		internal static Bitmap LoadBitmap21()
+		internal static Bitmap EyeOn()
 		{
 			return (Bitmap)ResourceManager.GetObject("eyeOn");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static string LoadString04()
+		internal static string SmtpServer()
 		{
 			return ResourceManager.GetString("smtpServer");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap22()
+		internal static Bitmap SwOff()
 		{
 			return (Bitmap)ResourceManager.GetObject("sw_off");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap23()
+		internal static Bitmap SwOn()
 		{
 			return (Bitmap)ResourceManager.GetObject("sw_on");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap24()
-		{
-			return (Bitmap)ResourceManager.GetObject("wifi0");
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[SpecialName]
-		internal static Bitmap LoadBitmap25()
-		{
-			return (Bitmap)ResourceManager.GetObject("wifi");
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[SpecialName]
-		internal static Bitmap LoadBitmap26()
-		{
-			return (Bitmap)ResourceManager.GetObject("home01");
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[SpecialName]
-		internal static string LoadString05()
+		internal static string AboutLastUpdate()
 		{
 			return ResourceManager.GetString("aboutLastUpdate", Culture);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap27()
+		internal static Bitmap DragItem()
 		{
 			return (Bitmap)ResourceManager.GetObject("dragItem");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap28()
+		internal static Bitmap Exclamation()
 		{
 			return (Bitmap)ResourceManager.GetObject("exclamation");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap29()
+		internal static Bitmap ReduceSize()
 		{
 			return (Bitmap)ResourceManager.GetObject("reduceSize");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static Bitmap LoadBitmap30()
+		internal static Bitmap WifiYellow()
 		{
 			return (Bitmap)ResourceManager.GetObject("wifiYellow");
 		}

@@ -126,7 +126,7 @@ namespace App.Startup
 			this.Controls.Add(this.btnPause);
 			this.Controls.Add(this.btnStop);
 			this.Controls.Add(this.thumbnailViewer);
-			this.Icon = App.Images.ImageResources.LoadIcon01();
+			this.Icon = App.Images.ImageResources.AppIcon();
 			this.Name = "MainForm";
 			this.Text = "Free Photo Converter";
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox)).EndInit();

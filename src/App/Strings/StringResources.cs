@@ -59,7 +59,7 @@ namespace App.Strings
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		internal static string LoadString01()
+		internal static string Choice()
 		{
 			return ResourceManager.GetString("Choice", Culture);
 		}
