@@ -120,11 +120,11 @@ namespace Tests
         }
 
         [Fact]
-        public void ToggleAddsThePictureHoldingTheSwitchOffImage()
+        public void ShowPictureAddsThePictureHoldingTheSwitchOffImage()
         {
             using (ImageToggleButton button = new ImageToggleButton())
             {
-                button.Toggle();
+                button.ShowPicture();
                 PictureBox picture = button.Controls.OfType<PictureBox>().Single();
                 Assert.NotNull(picture.Image);
                 Assert.Equal(ImageResources.SwOff().Size, picture.Image.Size);
@@ -139,7 +139,7 @@ namespace Tests
                 string raised = "";
                 button.Pressed += () => raised += "Pressed ";
                 button.Changed += () => raised += "Changed ";
-                button.Toggle();
+                button.ShowPicture();
                 PictureBox picture = button.Controls.OfType<PictureBox>().Single();
                 Click(picture, MouseButtons.Left);
                 Assert.Equal("Pressed ", raised);

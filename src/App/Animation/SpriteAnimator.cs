@@ -38,15 +38,15 @@ namespace App.Animation
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:App.Animation.SpriteAnimator" /> class.
 		/// </summary>
-		/// <param name="fieldTimer">Field timer.</param>
-		/// <param name="fieldPath">Field path.</param>
-		/// <param name="fieldPictureControl">Field picture control.</param>
+		/// <param name="frameTimer">Timer that shows the next frame.</param>
+		/// <param name="path">Folder holding the frames.</param>
+		/// <param name="pictureControl">Picture box that shows the frames.</param>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public SpriteAnimator(Timer fieldTimer, string fieldPath, PictureBox fieldPictureControl)
+		public SpriteAnimator(Timer frameTimer, string path, PictureBox pictureControl)
 		{
-			timer = fieldTimer;
-			pictureBox = fieldPictureControl;
-			LoadSequence(fieldPath);
+			timer = frameTimer;
+			pictureBox = pictureControl;
+			LoadSequence(path);
 		}
 
 		/// <summary>

@@ -64,7 +64,7 @@ namespace App.Controls
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void ResetImages()
+        public void HandleLeftClick()
         {
             if (pressed != null)
             {
@@ -116,7 +116,7 @@ namespace App.Controls
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void Toggle()
+        public void ShowPicture()
         {
             if (pictureBox == null)
             {
@@ -134,7 +134,7 @@ namespace App.Controls
         {
             if (e != null && e.Button == MouseButtons.Left)
             {
-                ResetImages();
+                HandleLeftClick();
             }
             else if (e != null && e.Button == MouseButtons.Right)
             {

@@ -39,7 +39,7 @@ namespace App.Startup
 			pictureBox.MouseDown += animator.OnPictureMouseDown;
 			btnPause.Click += animator.OnPauseClick;
 			btnStop.Click += animator.OnStopClick;
-			toggleButton.Toggle();
+			toggleButton.ShowPicture();
 			toggleButton.Pressed += animator.Play;
 			toggleButton.Changed += animator.Pause;
 		}
